@@ -1,0 +1,17 @@
+#!/bin/bash
+# Arranca el PostgreSQL de Debian en este equipo (escucha solo en localhost), crea el usuario
+# escolar y crea de nuevo la base nombrada con schema.sql; con --ejemplo le carga datos_ejemplo.sql.
+# Uso (como root): bash db/iniciar.sh [base] [--ejemplo]
+set -e
+cd "$(dirname "$0")"
+BASE=${1:-escolar}
+VERSION=$(ls /etc/postgresql | sort -n | tail -1)
+pg_ctlcluster "$VERSION" main status >/dev/null 2>&1 || pg_ctlcluster "$VERSION" main start
+su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname = 'escolar'\"" | grep -q 1 \
+    || su postgres -c "psql -qc \"CREATE ROLE escolar LOGIN PASSWORD 'escolar'\""
+su postgres -c "dropdb --if-exists $BASE 2>/dev/null; createdb -O escolar $BASE"
+export PGPASSWORD=escolar PGOPTIONS="--client-min-messages=warning"
+psql -h localhost -U escolar -d "$BASE" -v ON_ERROR_STOP=1 -q -f schema.sql
+if [ "$2" = "--ejemplo" ]; then
+    psql -h localhost -U escolar -d "$BASE" -v ON_ERROR_STOP=1 -q -f datos_ejemplo.sql
+fi
