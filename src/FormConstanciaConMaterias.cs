@@ -291,7 +291,7 @@ namespace ConstanciaConMaterias
         /// </summary>
         private string obtenDescSemestre(int n_semestre)
         {
-            if (n_semestre == 0) return "Cusro Básico";
+            if (n_semestre == 0) return "Curso Básico";
             if (n_semestre == 1) return "Primer Semestre";
             if (n_semestre == 2) return "Segundo Semestre";
             if (n_semestre == 3) return "Tercer semestre";

@@ -57,11 +57,9 @@ namespace Microsoft.Reporting.WinForms
 
         public int ZoomPercent { get; set; } = 100;
 
-        public DisplayMode DisplayMode { get; private set; }
-
+        /// <summary>The plain-text listing has no print layout: the mode changes nothing here.</summary>
         public void SetDisplayMode(DisplayMode mode)
         {
-            DisplayMode = mode;
         }
 
         /// <summary>Errors are shown in the control instead of the report, as the real viewer does.</summary>
