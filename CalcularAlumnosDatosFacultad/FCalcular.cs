@@ -21,7 +21,7 @@ namespace CalcularAlumnosDatosFacultad
         {
             try
             {
-                NpgsqlCommand comando = new NpgsqlCommand(
+                using (NpgsqlCommand comando = new NpgsqlCommand(
                     "UPDATE alumnos_carreras ac SET materias_cursadas = d.cursadas, materias_aprobadas = d.aprobadas, promedio = d.promedio" +
                     " FROM (SELECT count(DISTINCT c.clave_materia) AS cursadas," +
                     " count(DISTINCT c.clave_materia) FILTER (WHERE c.estado_materia = 'A') AS aprobadas," +
@@ -30,13 +30,15 @@ namespace CalcularAlumnosDatosFacultad
                     " WHERE c.clave_unica = @clave_unica AND m.clave_carrera = @clave_carrera AND m.clave_plan_estudios = @clave_plan_estudios" +
                     " AND m.clave_area_especializacion IN (0, @clave_area_especializacion)) d" +
                     " WHERE ac.clave_unica = @clave_unica AND ac.clave_carrera = @clave_carrera AND ac.clave_plan_estudios = @clave_plan_estudios",
-                    abreConexion(cadena_conexion));
-                comando.Parameters.AddWithValue("clave_unica", Convert.ToDecimal(clave_unica));
-                comando.Parameters.AddWithValue("clave_carrera", clave_carrera);
-                comando.Parameters.AddWithValue("clave_plan_estudios", (decimal)clave_plan_estudios);
-                comando.Parameters.AddWithValue("clave_area_especializacion", clave_area_especializacion);
-                if (comando.ExecuteNonQuery() == 0)
-                    return "El alumno " + clave_unica + " no está inscrito en la carrera " + clave_carrera + ", plan " + clave_plan_estudios + ".";
+                    abreConexion(cadena_conexion)))
+                {
+                    comando.Parameters.AddWithValue("clave_unica", Convert.ToDecimal(clave_unica));
+                    comando.Parameters.AddWithValue("clave_carrera", clave_carrera);
+                    comando.Parameters.AddWithValue("clave_plan_estudios", (decimal)clave_plan_estudios);
+                    comando.Parameters.AddWithValue("clave_area_especializacion", clave_area_especializacion);
+                    if (comando.ExecuteNonQuery() == 0)
+                        return "El alumno " + clave_unica + " no está inscrito en la carrera " + clave_carrera + ", plan " + clave_plan_estudios + ".";
+                }
                 return "";
             }
             catch (Exception ex)
@@ -54,14 +56,16 @@ namespace CalcularAlumnosDatosFacultad
         {
             try
             {
-                NpgsqlCommand comando = new NpgsqlCommand(
+                using (NpgsqlCommand comando = new NpgsqlCommand(
                     "UPDATE alumnos_carreras ac SET orden_generacion = o.orden" +
                     " FROM (SELECT x.clave_unica, x.clave_plan_estudios, rank() OVER (PARTITION BY a.generacion ORDER BY x.promedio DESC) AS orden" +
                     " FROM alumnos_carreras x INNER JOIN alumnos a ON a.clave_unica = x.clave_unica WHERE x.clave_carrera = @clave_carrera) o" +
                     " WHERE ac.clave_carrera = @clave_carrera AND ac.clave_unica = o.clave_unica AND ac.clave_plan_estudios = o.clave_plan_estudios",
-                    abreConexion(cadena_conexion));
-                comando.Parameters.AddWithValue("clave_carrera", clave_carrera);
-                comando.ExecuteNonQuery();
+                    abreConexion(cadena_conexion)))
+                {
+                    comando.Parameters.AddWithValue("clave_carrera", clave_carrera);
+                    comando.ExecuteNonQuery();
+                }
                 return "";
             }
             catch (Exception ex)
