@@ -121,8 +121,8 @@ namespace ConstanciaConMaterias
             DataTable dt = new DataTable();
             CalcularAlumnosDatosFacultad.FCalcular f_Calcular = new CalcularAlumnosDatosFacultad.FCalcular();
             // The faculty data is recalculated before the student row is read. Only when no errors
-            // come back is the row loaded. If there are errors, dt stays an empty table and no
-            // report is filled.
+            // come back is the row loaded. If there are errors, dt stays an empty table, no
+            // report is filled and the error text is shown.
             string errores = f_Calcular.Calcula_DatosFacultad(CADENA_CONEXION, clave_unica.ToString(), clave_carrera, (Int16)clave_plan_estudios, clave_area_especializacion);
 
             if (errores == "")
@@ -130,6 +130,7 @@ namespace ConstanciaConMaterias
                 f_Calcular.Asigna_OrdenxGeneracion_Individual(CADENA_CONEXION, clave_carrera);
                 dt = datosDelAlumnoTableAdapter.GetData(clave_unica, clave_carrera);
             }
+            else MessageBox.Show(errores, this.Text);
             f_Calcular.Dispose();
             f_Calcular = null;
 
@@ -195,8 +196,9 @@ namespace ConstanciaConMaterias
                 string documento_espacios = defineEspacios();
 
                 // The cargo text starts with "LA " or "EL " (set in llenaAutoridades). Words 1 and
-                // 2 are used below, so the cargo of authority 7 needs at least three words.
+                // 2 are used below; a shorter cargo, or none, leaves the missing words empty.
                 string[] datos_suscrito = buscaInfoAutoridad(7, "cargo").Split(' ');
+                if (datos_suscrito.Length < 3) Array.Resize(ref datos_suscrito, 3);
                 string clave_suscrito="";
                 // The article chooses the gender of "SUSCRITO". For example, "LA JEFA DE ..."
                 // gives "LA SUSCRITA JEFA DE".
@@ -339,9 +341,9 @@ namespace ConstanciaConMaterias
             }
             else
             {
-                // Above 34 rows, total is reduced by a fixed step (130, 82 or 34) before the
-                // padding is computed. This looks at the remaining rows rather than the full
-                // count.
+                // Above 19 rows, total is reduced by a fixed step (130, 82, 34, or 28 up to 34
+                // rows) before the padding is computed. This looks at the remaining rows rather
+                // than the full count.
                 if (total > 130)
                 {
                     total -= 130;
@@ -357,7 +359,7 @@ namespace ConstanciaConMaterias
                     total -= 34;
                     tamaño_letras = 0.13;
                 }
-                else if (total <= 29)
+                else
                 {
                     total -= 28;
                     tamaño_letras = 0.13;

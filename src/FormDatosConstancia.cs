@@ -97,8 +97,9 @@ namespace ConstanciaConMaterias
             else
             {
                 // The combo's items were added in the same order as the CICLOS rows, so
-                // SelectedIndex addresses the matching row. If no cycles were loaded,
-                // SelectedIndex is -1 and this throws.
+                // SelectedIndex addresses the matching row. With no cycle chosen (none loaded,
+                // or text typed in the combo) SelectedIndex is -1 and the dialog stays open.
+                if (comboBoxCicloEscolar.SelectedIndex < 0) return;
                 this.clave_ciclo_escolar = CICLOS.Rows[comboBoxCicloEscolar.SelectedIndex]["clave_ciclo_escolar"].ToString();
                 this.periodo = CICLOS.Rows[comboBoxCicloEscolar.SelectedIndex]["periodo"].ToString();
             }

@@ -46,6 +46,16 @@ namespace ConstanciaConMaterias.Tests
         [Fact]
         public void DialogoDeDatos()
         {
+            // Student 9 has no cycles in plan 2015: Aceptar leaves the dialog open, with no cycle.
+            using (FormDatosConstancia sinCiclos = new FormDatosConstancia(Conexion, 9, "IQ", 2015, "SEMESTRE"))
+            {
+                Responde("776", 0, false);
+                Timer cierra = new Timer { Interval = 1000 };
+                cierra.Tick += (s, e) => { cierra.Stop(); sinCiclos.Close(); };
+                cierra.Start();
+                sinCiclos.ShowDialog();
+                Assert.Equal("", sinCiclos.clave_ciclo_escolar);
+            }
             using (FormDatosConstancia dialogo = new FormDatosConstancia(Conexion, 1, "IQ", 2015, "SEMESTRE"))
             {
                 Responde("777", 1, true);
@@ -98,6 +108,14 @@ namespace ConstanciaConMaterias.Tests
         [Fact]
         public void SinConstanciaCuandoFCalcularDevuelveError()
         {
+            // Closes the message that shows the error text.
+            Timer cierra = new Timer { Interval = 50 };
+            cierra.Tick += (s, e) =>
+            {
+                Form mensaje = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (mensaje != null) { cierra.Stop(); mensaje.Close(); }
+            };
+            cierra.Start();
             using (FormConstanciaConMaterias form = Genera(9, "TODAS"))
             {
                 Assert.Null(Muestra(form, "reportViewerConstancia"));
@@ -119,6 +137,10 @@ namespace ConstanciaConMaterias.Tests
                 Assert.Contains("texto8: LA SUSCRITA JEFA ESCOLAR DE LA FACULTAD", texto);
                 Assert.DoesNotContain("RAUL", texto);
             }
+            // With no authority 7 in office the certificate is still shown.
+            Ejecuta("UPDATE autoridades SET fecha_inicio = current_date + 1 WHERE id_autoridad_cargo = 7");
+            using (FormConstanciaConMaterias form = Genera(2, "TODAS"))
+                Assert.Contains("Que la alumna ANA LARA MORA", Muestra(form, "reportViewerConstancia"));
         }
 
         [Fact]
