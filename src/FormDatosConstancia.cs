@@ -56,8 +56,8 @@ namespace ConstanciaConMaterias
                     // dash, and "S1" rows get AGO-DIC with the year before it. For example,
                     // "2019-2020" with "S1" gives "AGO-DIC 2019", and with any other period
                     // "ENE-JUN 2020". A key with no dash throws here.
-                    string cicloScolarDesdeHasta = CICLOS.Rows[c]["periodo"].ToString() != "S1" ? "ENE-JUN " + CICLOS.Rows[c]["clave_ciclo_escolar"].ToString().Split('-')[1] : "AGO-DIC " + CICLOS.Rows[c]["clave_ciclo_escolar"].ToString().Split('-')[0];
-                    comboBoxCicloEscolar.Items.Add(cicloScolarDesdeHasta);
+                    string cicloEscolarDesdeHasta = CICLOS.Rows[c]["periodo"].ToString() != "S1" ? "ENE-JUN " + CICLOS.Rows[c]["clave_ciclo_escolar"].ToString().Split('-')[1] : "AGO-DIC " + CICLOS.Rows[c]["clave_ciclo_escolar"].ToString().Split('-')[0];
+                    comboBoxCicloEscolar.Items.Add(cicloEscolarDesdeHasta);
                 }
 
                 if (comboBoxCicloEscolar.Items.Count > 0) comboBoxCicloEscolar.SelectedIndex = 0;
