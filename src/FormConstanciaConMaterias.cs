@@ -160,25 +160,25 @@ namespace ConstanciaConMaterias
                     materias_aprobadas = numMateriasAprobadasXSemestreTableAdapter.GetData(clave_unica, clave_carrera, clave_plan_estudios,clave_ciclo_escolar,periodo).Rows.Count.ToString();
                     materias_cursadas = numMateriasCursadasXSemestreTableAdapter.GetData(clave_unica, clave_carrera, clave_plan_estudios, clave_ciclo_escolar, periodo).Rows.Count.ToString();
                 }
-                string clave_documento_mas = "";
+                string texto_alumno = "";
                 // sexo "F" selects the feminine wording. Any other value gets the masculine form.
-                if (sexo == "F") clave_documento_mas = "la alumna";else clave_documento_mas = "el alumno";
-                string clave_documento = "";
-                if (sexo == "F") clave_documento = "aprobada"; else clave_documento = "aprobado";
+                if (sexo == "F") texto_alumno = "la alumna";else texto_alumno = "el alumno";
+                string texto_aprobado = "";
+                if (sexo == "F") texto_aprobado = "aprobada"; else texto_aprobado = "aprobado";
                     
-                string cadena_leyenda = "Que " + clave_documento_mas + " " + nombre_alumno + ", cursó, se examinó y resultó " + clave_documento + " en las materias que a continuación se enlistan con las calificaciones siguientes:";
+                string cadena_leyenda = "Que " + texto_alumno + " " + nombre_alumno + ", cursó, se examinó y resultó " + texto_aprobado + " en las materias que a continuación se enlistan con las calificaciones siguientes:";
 
-                string documento_mmb = "";
+                string documento_materias = "";
 
                 if (clave_ciclo_escolar == "")
                 {
-                    documento_mmb = "La presente CONSTANCIA, ampara que " + clave_documento_mas + " ha aprobado " + materias_aprobadas + " materias de " + materias_cursadas + " cursadas, con un promedio general de " + promedio + " (" + promedioenletras(promedio) + "), en el plan de estudios " + clave_plan_estudios.ToString() + " de la carrera de " + carrera.ToUpper() + ".";
+                    documento_materias = "La presente CONSTANCIA, ampara que " + texto_alumno + " ha aprobado " + materias_aprobadas + " materias de " + materias_cursadas + " cursadas, con un promedio general de " + promedio + " (" + promedioenletras(promedio) + "), en el plan de estudios " + clave_plan_estudios.ToString() + " de la carrera de " + carrera.ToUpper() + ".";
                 }
                 else //constancia por semestre
                 {
                     //asignar el semestre
                     semestre = obtenDescSemestre(obtenNSemestre());
-                    documento_mmb = "La presente CONSTANCIA, ampara que " + clave_documento_mas + " cursó el " + semestre + ", y aprobó " + materias_aprobadas + " materias de " + materias_cursadas + " cursadas, en el plan de estudios " + clave_plan_estudios.ToString() + " de la carrera de " + carrera.ToUpper() + ".";
+                    documento_materias = "La presente CONSTANCIA, ampara que " + texto_alumno + " cursó el " + semestre + ", y aprobó " + materias_aprobadas + " materias de " + materias_cursadas + " cursadas, en el plan de estudios " + clave_plan_estudios.ToString() + " de la carrera de " + carrera.ToUpper() + ".";
                 }
                 string documento_facultad = LEMA_FACULTAD;
                 string documento_autoridades = buscaInfoAutoridad(7, "cargo")+"\r\n"+buscaInfoAutoridad(7,"nombre");
@@ -199,11 +199,11 @@ namespace ConstanciaConMaterias
                 // 2 are used below; a shorter cargo, or none, leaves the missing words empty.
                 string[] datos_suscrito = buscaInfoAutoridad(7, "cargo").Split(' ');
                 if (datos_suscrito.Length < 3) Array.Resize(ref datos_suscrito, 3);
-                string clave_suscrito="";
+                string texto_suscrito="";
                 // The article chooses the gender of "SUSCRITO". For example, "LA JEFA DE ..."
                 // gives "LA SUSCRITA JEFA DE".
-                if (datos_suscrito[0].Trim() == "LA") clave_suscrito = "SUSCRITA"; else clave_suscrito = "SUSCRITO";
-                string nombre_facultad = datos_suscrito[0] + " " + clave_suscrito +" "+datos_suscrito[1]+" "+datos_suscrito[2]+ " DE LA " + NOMBRE_FACULTAD.Trim().ToUpper() + ", DEPENDIENTE DE LA ACADEMIA MODELO.";
+                if (datos_suscrito[0].Trim() == "LA") texto_suscrito = "SUSCRITA"; else texto_suscrito = "SUSCRITO";
+                string documento_suscrito = datos_suscrito[0] + " " + texto_suscrito +" "+datos_suscrito[1]+" "+datos_suscrito[2]+ " DE LA " + NOMBRE_FACULTAD.Trim().ToUpper() + ", DEPENDIENTE DE LA ACADEMIA MODELO.";
                 
                 // Both viewers are hidden, then only the one matching the mode is filled and
                 // shown.
@@ -211,13 +211,13 @@ namespace ConstanciaConMaterias
                 reportViewerConstanciaPorSemestre.Visible = false;
                 if (clave_ciclo_escolar == "")
                 {
-                constanciaTableAdapter.Fill(this.escolarDataSet.Constancia, cadena_leyenda, documento_mmb, documento_facultad, documento_autoridades, documento_autoridades2, documento_recibo, documento_espacios,nombre_facultad,clave_unica, clave_carrera, clave_plan_estudios);
+                constanciaTableAdapter.Fill(this.escolarDataSet.Constancia, cadena_leyenda, documento_materias, documento_facultad, documento_autoridades, documento_autoridades2, documento_recibo, documento_espacios,documento_suscrito,clave_unica, clave_carrera, clave_plan_estudios);
                 this.reportViewerConstancia.RefreshReport();
                     reportViewerConstancia.Visible = true;
                 }
                 else
                 {
-                    constanciaPorSemestreTableAdapter.Fill(this.escolarDataSet.ConstanciaPorSemestre, cadena_leyenda, documento_mmb, documento_facultad, documento_autoridades, documento_autoridades2, documento_recibo,documento_espacios,nombre_facultad,clave_unica, clave_carrera, clave_plan_estudios, clave_ciclo_escolar, periodo);
+                    constanciaPorSemestreTableAdapter.Fill(this.escolarDataSet.ConstanciaPorSemestre, cadena_leyenda, documento_materias, documento_facultad, documento_autoridades, documento_autoridades2, documento_recibo,documento_espacios,documento_suscrito,clave_unica, clave_carrera, clave_plan_estudios, clave_ciclo_escolar, periodo);
                     this.reportViewerConstanciaPorSemestre.RefreshReport();
                     reportViewerConstanciaPorSemestre.Visible = true;
                 }
@@ -330,12 +330,12 @@ namespace ConstanciaConMaterias
             int total=materias+semestres;
             
 
-            double n_mmb = 0;
+            double n_lineas = 0;
             int max_linea = 0;
             double tamaño_letras = 0;
             if (total <= 19)
             {
-                n_mmb = total - 1;
+                n_lineas = total - 1;
                 max_linea = 19;
                 tamaño_letras = 0.13;
             }
@@ -364,14 +364,14 @@ namespace ConstanciaConMaterias
                     total -= 28;
                     tamaño_letras = 0.13;
                 }
-                n_mmb = total + 2;
+                n_lineas = total + 2;
                 max_linea = 32;
             }
             int espacios = 0;
-            // Worked example for a whole-programme certificate with total = 10: n_mmb = 9, and (19
+            // Worked example for a whole-programme certificate with total = 10: n_lineas = 9, and (19
             // - 9) * 0.5 / 0.13 / 2 ≈ 19.2, which rounds to 19 line breaks. With total = 50: 50 -
-            // 34 = 16, n_mmb = 18, and (32 - 18) * 0.5 / 0.13 / 2 ≈ 26.9, which rounds to 27.
-            espacios = (int)Math.Round((max_linea - n_mmb) * 0.5 / tamaño_letras / 2);
+            // 34 = 16, n_lineas = 18, and (32 - 18) * 0.5 / 0.13 / 2 ≈ 26.9, which rounds to 27.
+            espacios = (int)Math.Round((max_linea - n_lineas) * 0.5 / tamaño_letras / 2);
 
             // A negative result is replaced by a fixed 65 line breaks.
             if (espacios < 0) espacios = 65;
