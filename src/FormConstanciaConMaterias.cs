@@ -399,7 +399,7 @@ namespace ConstanciaConMaterias
         /// </summary>
         public string enletras(string num)
         {
-            string res, dec = "";
+            string dec = "";
             Int64 entero;
             double decimales, numero;
 
@@ -417,8 +417,7 @@ namespace ConstanciaConMaterias
             {
                 dec = "." + decimales;
             }
-            res = toText(Convert.ToDouble(entero)) + dec;
-            return res;
+            return toText(entero) + dec;
         }
 
         /// <summary>
@@ -428,7 +427,7 @@ namespace ConstanciaConMaterias
         /// </summary>
         public string promedioenletras(string num)
         {
-            string res, dec = "";
+            string dec = "";
             Int64 entero;
             float decimales;
             double numero;
@@ -452,8 +451,7 @@ namespace ConstanciaConMaterias
             // Truncates, does not round: 0.456 becomes "45".
             deci = deci.PadRight(2,'0').Substring(0,2);
             dec = "." + deci;
-          res = toText(Convert.ToDouble(entero)) + dec;
-            return res;
+            return toText(entero) + dec;
         }
 
         /// <summary>
